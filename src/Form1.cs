@@ -78,8 +78,8 @@ namespace WindowsFormsApplication1
         //Verbindung schließen vor Schließen der Anwendung
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing the port here stops DataReceived from calling Invoke on a form that is being
-            // torn down.
+            // Closing the port here stops DataReceived from calling BeginInvoke on a form that is
+            // being torn down.
             if (serialPort1.IsOpen)
             {
                 serialPort1.Close();
@@ -138,7 +138,8 @@ namespace WindowsFormsApplication1
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // DataReceived runs on a worker thread. That is why every control update below goes
-            // through a GuiAccess_ method, which marshals the update via Invoke.
+            // through a GuiAccess_ method, which marshals the update via BeginInvoke, so Close can
+            // wait for this thread without a deadlock.
             try
             {
                 //Datenempfang bis Zeilenumbruch
@@ -611,7 +612,7 @@ namespace WindowsFormsApplication1
         {
             if (statusStrip1.InvokeRequired)
             {
-                statusStrip1.Invoke(new MethodInvoker(GuiAccess_statusStrip1));
+                statusStrip1.BeginInvoke(new MethodInvoker(GuiAccess_statusStrip1));
             }
             else
             {
@@ -644,7 +645,7 @@ namespace WindowsFormsApplication1
         {
             if (maskedTextBox_S1.InvokeRequired)
             {                
-                maskedTextBox_S1.Invoke(new MethodInvoker(GuiAccess_maskedTextBox_S1));
+                maskedTextBox_S1.BeginInvoke(new MethodInvoker(GuiAccess_maskedTextBox_S1));
             }            
             else
                 maskedTextBox_S1.Text = S1;
@@ -654,7 +655,7 @@ namespace WindowsFormsApplication1
         {
             if (maskedTextBox_S2.InvokeRequired)
             {
-                maskedTextBox_S2.Invoke(new MethodInvoker(GuiAccess_maskedTextBox_S2));
+                maskedTextBox_S2.BeginInvoke(new MethodInvoker(GuiAccess_maskedTextBox_S2));
             }
             else
                 maskedTextBox_S2.Text = S2;
@@ -664,7 +665,7 @@ namespace WindowsFormsApplication1
         {
             if (maskedTextBox_P.InvokeRequired)
             {
-                maskedTextBox_P.Invoke(new MethodInvoker(GuiAccess_maskedTextBox_P));
+                maskedTextBox_P.BeginInvoke(new MethodInvoker(GuiAccess_maskedTextBox_P));
             }
             else
                 maskedTextBox_P.Text = P;
@@ -674,7 +675,7 @@ namespace WindowsFormsApplication1
         {
             if (maskedTextBox_StartR.InvokeRequired)
             {
-                maskedTextBox_StartR.Invoke(new MethodInvoker(GuiAccess_maskedTextBox_StartR));
+                maskedTextBox_StartR.BeginInvoke(new MethodInvoker(GuiAccess_maskedTextBox_StartR));
             }
             else
                 maskedTextBox_StartR.Text = StartR;
@@ -684,7 +685,7 @@ namespace WindowsFormsApplication1
         {
             if (maskedTextBox_StartR.InvokeRequired)
             {
-                maskedTextBox_StopR.Invoke(new MethodInvoker(GuiAccess_maskedTextBox_StopR));
+                maskedTextBox_StopR.BeginInvoke(new MethodInvoker(GuiAccess_maskedTextBox_StopR));
             }
             else
                 maskedTextBox_StopR.Text = StopR;
@@ -694,7 +695,7 @@ namespace WindowsFormsApplication1
         {
             if (textBox_WH.InvokeRequired)
             {
-                textBox_WH.Invoke(new MethodInvoker(GuiAccess_textBox_WH));
+                textBox_WH.BeginInvoke(new MethodInvoker(GuiAccess_textBox_WH));
             }
             else
                 textBox_WH.Text = TimeFormat;
@@ -705,7 +706,7 @@ namespace WindowsFormsApplication1
         {
             //Aufruf Invoke notwendig
             if (this.InvokeRequired)
-            {this.Invoke(new MethodInvoker(GuiAccess_timer_ClearStatusStrip));}
+            {this.BeginInvoke(new MethodInvoker(GuiAccess_timer_ClearStatusStrip));}
 
             else
             {timer_ClearStatusStrip.Enabled = true;}
@@ -716,7 +717,7 @@ namespace WindowsFormsApplication1
         {
             //Aufruf Invoke notwendig
             if (this.InvokeRequired)
-            { this.Invoke(new MethodInvoker(GuiAccess_checkBox_LEDFlash)); }
+            { this.BeginInvoke(new MethodInvoker(GuiAccess_checkBox_LEDFlash)); }
 
             else
             { checkBox_LEDFlash.Checked = WE0; }
@@ -727,7 +728,7 @@ namespace WindowsFormsApplication1
         {
             //Aufruf Invoke notwendig
             if (this.InvokeRequired)
-            { this.Invoke(new MethodInvoker(GuiAccess_checkBox_PowerOn)); }
+            { this.BeginInvoke(new MethodInvoker(GuiAccess_checkBox_PowerOn)); }
 
             else
             { checkBox_PowerOn.Checked = WE1; }
@@ -738,7 +739,7 @@ namespace WindowsFormsApplication1
         {
             //Aufruf Invoke notwendig
             if (this.InvokeRequired)
-            { this.Invoke(new MethodInvoker(GuiAccess_checkBox_Drehrichtungsumkehr)); }
+            { this.BeginInvoke(new MethodInvoker(GuiAccess_checkBox_Drehrichtungsumkehr)); }
 
             else
             { checkBox_Drehrichtungsumkehr.Checked = WE2; }

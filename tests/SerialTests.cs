@@ -5,6 +5,7 @@ using System.IO;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -68,6 +69,11 @@ namespace WindowsFormsApplication1.Tests
         void Deliver(int length)
         {
             Pump(() => SerialPort.BytesToRead >= length, 2000);
+            DataReceived();
+        }
+
+        void DataReceived()
+        {
             form.GetType().GetMethod("serialPort1_DataReceived", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { SerialPort, null });
         }
@@ -197,6 +203,16 @@ namespace WindowsFormsApplication1.Tests
         {
             StartDevice(0);
             Connect();
+
+            //Gerät sendet gerade: Close wartet unter .NET Framework auf den Empfangs-Thread
+            SerialPort.Write("$");
+            Pump(() => SerialPort.BytesToRead >= 42, 2000);
+            Thread receive = new Thread(DataReceived) { IsBackground = true };
+            receive.Start();
+            bool finished = receive.Join(2000);
+            Pump(() => !receive.IsAlive, 2000);
+            Assert.IsTrue(finished, "Empfangs-Thread blockiert");
+
             form.Close();
             Assert.IsFalse(SerialPort.IsOpen || Global.Connected);
         }
