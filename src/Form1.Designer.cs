@@ -316,7 +316,7 @@ namespace WindowsFormsApplication1
             this.button_senden.TabIndex = 8;
             this.toolTip1.SetToolTip(this.button_senden, "Daten Senden");
             this.button_senden.UseVisualStyleBackColor = true;
-            this.button_senden.Click += new System.EventHandler(this.button1_Click);
+            this.button_senden.Click += new System.EventHandler(this.button_senden_Click);
             // 
             // checkBox_PowerOn
             // 

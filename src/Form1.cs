@@ -89,7 +89,7 @@ namespace WindowsFormsApplication1
         }
 
         //Button Senden
-        private void button1_Click(object sender, EventArgs e)
+        private void button_senden_Click(object sender, EventArgs e)
         {
             //Steuerungseinstellungen in Byte konvertieren
             byte data = BoolToByte(false, false, false, false, false, checkBox_Drehrichtungsumkehr.Checked, checkBox_PowerOn.Checked, checkBox_LEDFlash.Checked);
