@@ -221,7 +221,7 @@ namespace WindowsFormsApplication1
                     // Reply layout is '#', then S1 (8 hex), S2 (8), phase (4), start ramp (2),
                     // stop ramp (2), flags (8) and hours (8). That is 1 + 40 = 41 characters,
                     // which matches the length check above.
-                    UInt32 SR = HexConvert.ConvertHexCodeToUInt32(receiveDataFromSerialPort.Substring(17, 4));
+                    UInt32 Phase = HexConvert.ConvertHexCodeToUInt32(receiveDataFromSerialPort.Substring(17, 4));
 
                     UInt32 MSR = HexConvert.ConvertHexCodeToUInt32(receiveDataFromSerialPort.Substring(21, 2));
 
@@ -232,13 +232,12 @@ namespace WindowsFormsApplication1
                     UInt32 WH = HexConvert.ConvertHexCodeToUInt32(receiveDataFromSerialPort.Substring(33, 8));
 
                     //Phase in Winkel umrechnen
-                    decimal dummy =  Convert.ToDecimal(SR) / 2048* 360 *10;
                     // Same scaling as FromPhaseValue, so readback and local display agree: 512 →
                     // 512/2048×3600 = 900.
-                    SR = Convert.ToUInt32(Math.Round(dummy));
+                    Phase = Convert.ToUInt32(Math.Round(Convert.ToDecimal(Phase) / 2048 * 360 * 10));
 
                     //Daten auf GUI ausgeben
-                    ValToGUI(Stufe1, Stufe2, SR, MSR, MST, WH, WE);
+                    ValToGUI(Stufe1, Stufe2, Phase, MSR, MST, WH, WE);
 
                     // Any recognised reply stops the timeout, which prevents the 3 s tick from
                     // closing the port.
@@ -485,8 +484,7 @@ namespace WindowsFormsApplication1
         {
             // Inverse of ToPhaseValue in tenths of a degree. Example: 51 → 51/2048×3600 = 896.4 →
             // 896, shown through the mask as "089,6". So a round trip can shift the last digit.
-            decimal dummy = Convert.ToDecimal(phase) / 2048 * 360 * 10;
-            return Convert.ToUInt16(Math.Round(dummy));
+            return Convert.ToUInt16(Math.Round(Convert.ToDecimal(phase) / 2048 * 360 * 10));
         }
 
         //Anzeige mit führenden Nullen
