@@ -419,11 +419,11 @@ namespace WindowsFormsApplication1
                     ST = Convert.ToUInt16(Convert.ToDouble(StopR));
 
                     //in byte array kopieren
-                    byte[] Stufe1 = BitConverter.GetBytes((UInt32)S1);
-                    byte[] Stufe2 = BitConverter.GetBytes((UInt32)S2);
-                    byte[] PhasenW = BitConverter.GetBytes((UInt16)P);
-                    byte[] SR1 = BitConverter.GetBytes((UInt16)SR);
-                    byte[] ST1 = BitConverter.GetBytes((UInt16)ST);
+                    byte[] Stufe1 = BitConverter.GetBytes(S1);
+                    byte[] Stufe2 = BitConverter.GetBytes(S2);
+                    byte[] PhasenW = BitConverter.GetBytes(P);
+                    byte[] SR1 = BitConverter.GetBytes(SR);
+                    byte[] ST1 = BitConverter.GetBytes(ST);
 
                     // Flags are widened to four bytes, so the frame carries them as a 32-bit
                     // big-endian field.
