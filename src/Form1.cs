@@ -547,21 +547,20 @@ namespace WindowsFormsApplication1
         //Formatiere Minuten in Tage/Stunden/Minuten um
         string MinutesToTime(UInt32 value)
         {
-            UInt32 stunden = 0;
+            UInt32 rest = 0;
             UInt32 tage = 0;
-            UInt32 min1 = 0;
-            UInt32 min2 = 0;
+            UInt32 stunden = 0;
+            UInt32 minuten = 0;
 
             // The value is in minutes, with 1440 per day. Example: 1530 → 1 day, remainder 90 → 1h
             // 30m.
             tage = value / 1440;
-            stunden = value % 1440;
+            rest = value % 1440;
 
-            min1 = stunden / 60;
-            stunden = stunden % 60;
-            min2 = stunden;
+            stunden = rest / 60;
+            minuten = rest % 60;
 
-            return tage + "d " + min1 + "h " + min2 + "m";
+            return tage + "d " + stunden + "h " + minuten + "m";
         }
 
         //Anzeige auf GUI-Element darstellen
