@@ -680,7 +680,7 @@ namespace WindowsFormsApplication1
 
         void GuiAccess_maskedTextBox_StopR()
         {
-            if (maskedTextBox_StartR.InvokeRequired)
+            if (maskedTextBox_StopR.InvokeRequired)
             {
                 maskedTextBox_StopR.BeginInvoke(new MethodInvoker(GuiAccess_maskedTextBox_StopR));
             }
